@@ -7,7 +7,6 @@ using System.Net;
 using System.IO;
 using System.ComponentModel;
 using S2_PackagingTool;
-using S2_PackagingTool.FormClasses;
 using S2_PackagingTool.Properties;
 
 namespace S2_PackagingTool

@@ -66,7 +66,7 @@ namespace S2_PackagingTool
                 { "BITS", "bits" },
                 { "Xbox Accessory Management Service", "XboxGipSvc" },
                 { "Xbox Live Auth Manager", "XblAuthManager" },
-                { "Xbox Live Game Save", "XboxNetApiSvc" },
+                { "Xbox Live Game Save", "XblGameSave" },
                 { "Xbox Live Networking Service", "XboxNetApiSvc" },
                 { "Time Broker", "TimeBrokerSvc" },
                 { "Remote Desktop Configuration", "SessionEnv" },

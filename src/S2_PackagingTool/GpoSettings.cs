@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Elmerix_Misc_Lib;
 using S2_EnvPrepTool;
 using S2_PackagingTool.Properties;
 using S2_PackagingTool.Constructors;

@@ -57,10 +57,10 @@ namespace S2_PackagingTool
             GlobalStatic.appxList.Add(new Appx { cb = WindowsAlarm_cb, appName = "Microsoft.WindowsAlarms" });
             GlobalStatic.appxList.Add(new Appx { cb = WindowsCalculator_cb, appName = "Microsoft.WindowsCalculator" });
             GlobalStatic.appxList.Add(new Appx { cb = WindowsCamera_cb, appName = "Microsoft.WindowsCamera" });
-            GlobalStatic.appxList.Add(new Appx { cb = windowscommunicationsapps_cb, appName = "Microsoft.windowscommunicationsapps" });
+            GlobalStatic.appxList.Add(new Appx { cb = windowscommunicationsapps_cb, appName = "microsoft.windowscommunicationsapps" });
             GlobalStatic.appxList.Add(new Appx { cb = WindowsFeedbackHub_cb, appName = "Microsoft.WindowsFeedbackHub" });
             GlobalStatic.appxList.Add(new Appx { cb = WindowsMaps_cb, appName = "Microsoft.WindowsMaps" });
-            GlobalStatic.appxList.Add(new Appx { cb = WIndowsSoundRecorder_cb, appName = "Microsoft.WIndowsSoundRecorder" });
+            GlobalStatic.appxList.Add(new Appx { cb = WIndowsSoundRecorder_cb, appName = "Microsoft.WindowsSoundRecorder" });
             GlobalStatic.appxList.Add(new Appx { cb = WindowsStore_cb, appName = "Microsoft.WindowsStore" });
             GlobalStatic.appxList.Add(new Appx { cb = XboxApp_cb, appName = "Microsoft.XboxApp" });
             GlobalStatic.appxList.Add(new Appx { cb = XboxGameOverlay_cb, appName = "Microsoft.XboxGameOverlay" });

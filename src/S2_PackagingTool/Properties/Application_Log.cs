@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Management.Automation;
-using System.Management.Automation.Runspaces;
 using System.Windows.Forms;
 
 namespace S2_PackagingTool.Properties
