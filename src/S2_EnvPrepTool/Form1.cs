@@ -1,4 +1,5 @@
 using S2_PackagingTool;
+using S2_PackagingTool.Forms;
 using System;
 using System.Windows.Forms;
 
@@ -26,6 +27,29 @@ namespace S2_EnvPrepTool
             GlobalStatic.AppUpToDate = g.AppVersionCheck();
             new GpoSettings().AddRegKeys();
             new DIsableMiscSvcSettings().AddRegKeys();
+        }
+
+        private void apply_changes_button_Click(object sender, EventArgs e)
+        {
+            using (ApplyChanges apply = new ApplyChanges(this))
+                apply.ShowDialog();
+        }
+
+        private void uninstall_appx_button_Click(object sender, EventArgs e)
+        {
+            using (Uninstall_Appx_Adv_Form appx = new Uninstall_Appx_Adv_Form())
+                appx.ShowDialog(this);
+        }
+
+        private void disable_services_button_Click(object sender, EventArgs e)
+        {
+            using (Disable_Services_Form services = new Disable_Services_Form())
+                services.ShowDialog(this);
+        }
+
+        private void reg_fav_button_Click(object sender, EventArgs e)
+        {
+            new Reg_Fav(console_tb).AddFavs();
         }
     }
 }

@@ -68,6 +68,34 @@ namespace S2_PackagingTool.Tests
             return closed;
         }
 
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Clicks a button of the main window that opens a dialog, and hands that dialog to use
+        /// from inside its modal loop once it is shown.
+        /// </summary>
+        public static void ClickAndUse(Form window, string button, string dialog, Action<Form> use)
+        {
+            Exception error = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form f = Application.OpenForms[dialog];
+                    if (f == null || !f.Visible) return;
+                    timer.Stop();
+                    try { use(f); }
+                    catch (Exception ex) { error = ex; f.Close(); }
+                };
+                timer.Start();
+                Find<Button>(window, button).PerformClick();
+            }
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
         public static object UserValue(string key, string name, string end = "")
         {
             using (RegistryKey k = Registry.CurrentUser.OpenSubKey((@"SOFTWARE\Elmerix\PackagingTool\" + key).TrimEnd('\\') + end))
