@@ -33,6 +33,15 @@ namespace S2_EnvPrepTool
             this.disable_services_button = new System.Windows.Forms.Button();
             this.reg_fav_button = new System.Windows.Forms.Button();
             this.console_tb = new System.Windows.Forms.TextBox();
+            this.capture_pb = new System.Windows.Forms.PictureBox();
+            this.capture_label = new System.Windows.Forms.Label();
+            this.last_button = new System.Windows.Forms.Button();
+            this.next_button = new System.Windows.Forms.Button();
+            this.word_cb = new System.Windows.Forms.CheckBox();
+            this.load_captures_button = new System.Windows.Forms.Button();
+            this.done_editing_button = new System.Windows.Forms.Button();
+            this.reset_button = new System.Windows.Forms.Button();
+            this.notes_tb = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
             // apply_changes_button
@@ -79,26 +88,124 @@ namespace S2_EnvPrepTool
             // 
             this.console_tb.BackColor = System.Drawing.Color.Black;
             this.console_tb.ForeColor = System.Drawing.Color.White;
-            this.console_tb.Location = new System.Drawing.Point(12, 290);
+            this.console_tb.Location = new System.Drawing.Point(12, 430);
             this.console_tb.Multiline = true;
             this.console_tb.Name = "console_tb";
             this.console_tb.ReadOnly = true;
             this.console_tb.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.console_tb.Size = new System.Drawing.Size(776, 200);
+            this.console_tb.Size = new System.Drawing.Size(976, 200);
             this.console_tb.TabIndex = 0;
             this.console_tb.TabStop = false;
+            // 
+            // capture_pb
+            // 
+            this.capture_pb.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.capture_pb.Location = new System.Drawing.Point(250, 12);
+            this.capture_pb.Name = "capture_pb";
+            this.capture_pb.Size = new System.Drawing.Size(360, 220);
+            this.capture_pb.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.capture_pb.TabIndex = 5;
+            this.capture_pb.TabStop = false;
+            // 
+            // capture_label
+            // 
+            this.capture_label.AutoSize = true;
+            this.capture_label.Location = new System.Drawing.Point(250, 240);
+            this.capture_label.Name = "capture_label";
+            this.capture_label.Size = new System.Drawing.Size(70, 13);
+            this.capture_label.TabIndex = 6;
+            this.capture_label.Text = "Capture 0 / 0";
+            // 
+            // last_button
+            // 
+            this.last_button.Enabled = false;
+            this.last_button.Location = new System.Drawing.Point(250, 258);
+            this.last_button.Name = "last_button";
+            this.last_button.Size = new System.Drawing.Size(80, 25);
+            this.last_button.TabIndex = 7;
+            this.last_button.Text = "Last";
+            this.last_button.UseVisualStyleBackColor = true;
+            this.last_button.Click += new System.EventHandler(this.last_button_Click);
+            // 
+            // next_button
+            // 
+            this.next_button.Location = new System.Drawing.Point(336, 258);
+            this.next_button.Name = "next_button";
+            this.next_button.Size = new System.Drawing.Size(80, 25);
+            this.next_button.TabIndex = 8;
+            this.next_button.Text = "Next";
+            this.next_button.UseVisualStyleBackColor = true;
+            this.next_button.Click += new System.EventHandler(this.next_button_Click);
+            // 
+            // word_cb
+            // 
+            this.word_cb.AutoSize = true;
+            this.word_cb.Location = new System.Drawing.Point(430, 262);
+            this.word_cb.Name = "word_cb";
+            this.word_cb.Size = new System.Drawing.Size(100, 17);
+            this.word_cb.TabIndex = 9;
+            this.word_cb.Text = "Word document";
+            this.word_cb.UseVisualStyleBackColor = true;
+            // 
+            // load_captures_button
+            // 
+            this.load_captures_button.Location = new System.Drawing.Point(250, 290);
+            this.load_captures_button.Name = "load_captures_button";
+            this.load_captures_button.Size = new System.Drawing.Size(116, 25);
+            this.load_captures_button.TabIndex = 10;
+            this.load_captures_button.Text = "Load Captures";
+            this.load_captures_button.UseVisualStyleBackColor = true;
+            this.load_captures_button.Click += new System.EventHandler(this.load_captures_button_Click);
+            // 
+            // done_editing_button
+            // 
+            this.done_editing_button.Location = new System.Drawing.Point(372, 290);
+            this.done_editing_button.Name = "done_editing_button";
+            this.done_editing_button.Size = new System.Drawing.Size(116, 25);
+            this.done_editing_button.TabIndex = 11;
+            this.done_editing_button.Text = "Build Guide";
+            this.done_editing_button.UseVisualStyleBackColor = true;
+            this.done_editing_button.Click += new System.EventHandler(this.done_editing_button_Click);
+            // 
+            // reset_button
+            // 
+            this.reset_button.Location = new System.Drawing.Point(494, 290);
+            this.reset_button.Name = "reset_button";
+            this.reset_button.Size = new System.Drawing.Size(116, 25);
+            this.reset_button.TabIndex = 12;
+            this.reset_button.Text = "Reset";
+            this.reset_button.UseVisualStyleBackColor = true;
+            this.reset_button.Click += new System.EventHandler(this.reset_button_Click);
+            // 
+            // notes_tb
+            // 
+            this.notes_tb.Location = new System.Drawing.Point(250, 322);
+            this.notes_tb.Multiline = true;
+            this.notes_tb.Name = "notes_tb";
+            this.notes_tb.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.notes_tb.Size = new System.Drawing.Size(360, 98);
+            this.notes_tb.TabIndex = 13;
             // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(800, 502);
+            this.ClientSize = new System.Drawing.Size(1000, 642);
             this.Controls.Add(this.console_tb);
             this.Controls.Add(this.apply_changes_button);
             this.Controls.Add(this.uninstall_appx_button);
             this.Controls.Add(this.disable_services_button);
             this.Controls.Add(this.reg_fav_button);
+            this.Controls.Add(this.capture_pb);
+            this.Controls.Add(this.capture_label);
+            this.Controls.Add(this.last_button);
+            this.Controls.Add(this.next_button);
+            this.Controls.Add(this.word_cb);
+            this.Controls.Add(this.load_captures_button);
+            this.Controls.Add(this.done_editing_button);
+            this.Controls.Add(this.reset_button);
+            this.Controls.Add(this.notes_tb);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "Form1";
@@ -117,5 +224,14 @@ namespace S2_EnvPrepTool
         private System.Windows.Forms.Button uninstall_appx_button;
         private System.Windows.Forms.Button disable_services_button;
         private System.Windows.Forms.Button reg_fav_button;
+        private System.Windows.Forms.PictureBox capture_pb;
+        private System.Windows.Forms.Label capture_label;
+        private System.Windows.Forms.Button last_button;
+        private System.Windows.Forms.Button next_button;
+        private System.Windows.Forms.CheckBox word_cb;
+        private System.Windows.Forms.Button load_captures_button;
+        private System.Windows.Forms.Button done_editing_button;
+        private System.Windows.Forms.Button reset_button;
+        private System.Windows.Forms.TextBox notes_tb;
     }
 }

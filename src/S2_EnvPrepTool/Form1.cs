@@ -11,6 +11,7 @@ namespace S2_EnvPrepTool
     public partial class Form1 : Form
     {
         private Global g = new Global();
+        private PDFBuilder pdf = new PDFBuilder();
 
         public Form1()
         {
@@ -50,6 +51,32 @@ namespace S2_EnvPrepTool
         private void reg_fav_button_Click(object sender, EventArgs e)
         {
             new Reg_Fav(console_tb).AddFavs();
+        }
+
+        private void load_captures_button_Click(object sender, EventArgs e)
+        {
+            pdf.PDFBuilderSetup(notes_tb, capture_pb, capture_label, last_button, next_button);
+        }
+
+        private void next_button_Click(object sender, EventArgs e)
+        {
+            pdf.NextImage();
+        }
+
+        private void last_button_Click(object sender, EventArgs e)
+        {
+            pdf.LastImage();
+        }
+
+        private void done_editing_button_Click(object sender, EventArgs e)
+        {
+            pdf.createPDF = !word_cb.Checked;
+            pdf.DoneEditing();
+        }
+
+        private void reset_button_Click(object sender, EventArgs e)
+        {
+            pdf.Reset();
         }
     }
 }
