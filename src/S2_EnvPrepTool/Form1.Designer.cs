@@ -42,6 +42,15 @@ namespace S2_EnvPrepTool
             this.done_editing_button = new System.Windows.Forms.Button();
             this.reset_button = new System.Windows.Forms.Button();
             this.notes_tb = new System.Windows.Forms.TextBox();
+            this.app_path_label = new System.Windows.Forms.Label();
+            this.app_path_tb = new System.Windows.Forms.TextBox();
+            this.process_name_label = new System.Windows.Forms.Label();
+            this.process_name_tb = new System.Windows.Forms.TextBox();
+            this.services_label = new System.Windows.Forms.Label();
+            this.services_tb = new System.Windows.Forms.TextBox();
+            this.create_script_button = new System.Windows.Forms.Button();
+            this.create_exe_button = new System.Windows.Forms.Button();
+            this.script_tb = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
             // apply_changes_button
@@ -186,6 +195,85 @@ namespace S2_EnvPrepTool
             this.notes_tb.Size = new System.Drawing.Size(360, 98);
             this.notes_tb.TabIndex = 13;
             // 
+            // app_path_label
+            // 
+            this.app_path_label.AutoSize = true;
+            this.app_path_label.Location = new System.Drawing.Point(630, 12);
+            this.app_path_label.Name = "app_path_label";
+            this.app_path_label.Size = new System.Drawing.Size(100, 13);
+            this.app_path_label.TabIndex = 14;
+            this.app_path_label.Text = "Application path";
+            // 
+            // app_path_tb
+            // 
+            this.app_path_tb.Location = new System.Drawing.Point(630, 28);
+            this.app_path_tb.Name = "app_path_tb";
+            this.app_path_tb.Size = new System.Drawing.Size(358, 20);
+            this.app_path_tb.TabIndex = 15;
+            // 
+            // process_name_label
+            // 
+            this.process_name_label.AutoSize = true;
+            this.process_name_label.Location = new System.Drawing.Point(630, 54);
+            this.process_name_label.Name = "process_name_label";
+            this.process_name_label.Size = new System.Drawing.Size(100, 13);
+            this.process_name_label.TabIndex = 16;
+            this.process_name_label.Text = "Process name";
+            // 
+            // process_name_tb
+            // 
+            this.process_name_tb.Location = new System.Drawing.Point(630, 70);
+            this.process_name_tb.Name = "process_name_tb";
+            this.process_name_tb.Size = new System.Drawing.Size(358, 20);
+            this.process_name_tb.TabIndex = 17;
+            // 
+            // services_label
+            // 
+            this.services_label.AutoSize = true;
+            this.services_label.Location = new System.Drawing.Point(630, 96);
+            this.services_label.Name = "services_label";
+            this.services_label.Size = new System.Drawing.Size(100, 13);
+            this.services_label.TabIndex = 18;
+            this.services_label.Text = "Services (display names, one a line)";
+            // 
+            // services_tb
+            // 
+            this.services_tb.Location = new System.Drawing.Point(630, 112);
+            this.services_tb.Multiline = true;
+            this.services_tb.Name = "services_tb";
+            this.services_tb.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.services_tb.Size = new System.Drawing.Size(358, 60);
+            this.services_tb.TabIndex = 19;
+            // 
+            // create_script_button
+            // 
+            this.create_script_button.Location = new System.Drawing.Point(630, 178);
+            this.create_script_button.Name = "create_script_button";
+            this.create_script_button.Size = new System.Drawing.Size(116, 25);
+            this.create_script_button.TabIndex = 20;
+            this.create_script_button.Text = "Create Script";
+            this.create_script_button.UseVisualStyleBackColor = true;
+            this.create_script_button.Click += new System.EventHandler(this.create_script_button_Click);
+            // 
+            // create_exe_button
+            // 
+            this.create_exe_button.Location = new System.Drawing.Point(752, 178);
+            this.create_exe_button.Name = "create_exe_button";
+            this.create_exe_button.Size = new System.Drawing.Size(116, 25);
+            this.create_exe_button.TabIndex = 21;
+            this.create_exe_button.Text = "Create EXE";
+            this.create_exe_button.UseVisualStyleBackColor = true;
+            this.create_exe_button.Click += new System.EventHandler(this.create_exe_button_Click);
+            // 
+            // script_tb
+            // 
+            this.script_tb.Location = new System.Drawing.Point(630, 208);
+            this.script_tb.Multiline = true;
+            this.script_tb.Name = "script_tb";
+            this.script_tb.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.script_tb.Size = new System.Drawing.Size(358, 212);
+            this.script_tb.TabIndex = 22;
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -206,6 +294,15 @@ namespace S2_EnvPrepTool
             this.Controls.Add(this.done_editing_button);
             this.Controls.Add(this.reset_button);
             this.Controls.Add(this.notes_tb);
+            this.Controls.Add(this.app_path_label);
+            this.Controls.Add(this.app_path_tb);
+            this.Controls.Add(this.process_name_label);
+            this.Controls.Add(this.process_name_tb);
+            this.Controls.Add(this.services_label);
+            this.Controls.Add(this.services_tb);
+            this.Controls.Add(this.create_script_button);
+            this.Controls.Add(this.create_exe_button);
+            this.Controls.Add(this.script_tb);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "Form1";
@@ -233,5 +330,14 @@ namespace S2_EnvPrepTool
         private System.Windows.Forms.Button done_editing_button;
         private System.Windows.Forms.Button reset_button;
         private System.Windows.Forms.TextBox notes_tb;
+        private System.Windows.Forms.Label app_path_label;
+        private System.Windows.Forms.TextBox app_path_tb;
+        private System.Windows.Forms.Label process_name_label;
+        private System.Windows.Forms.TextBox process_name_tb;
+        private System.Windows.Forms.Label services_label;
+        private System.Windows.Forms.TextBox services_tb;
+        private System.Windows.Forms.Button create_script_button;
+        private System.Windows.Forms.Button create_exe_button;
+        private System.Windows.Forms.TextBox script_tb;
     }
 }

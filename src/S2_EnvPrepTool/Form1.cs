@@ -12,6 +12,8 @@ namespace S2_EnvPrepTool
     {
         private Global g = new Global();
         private PDFBuilder pdf = new PDFBuilder();
+        // One launcher, so Create EXE writes the lists that Create Script filled.
+        private Launch_App_And_Services_Script launcher = new Launch_App_And_Services_Script();
 
         public Form1()
         {
@@ -77,6 +79,16 @@ namespace S2_EnvPrepTool
         private void reset_button_Click(object sender, EventArgs e)
         {
             pdf.Reset();
+        }
+
+        private void create_script_button_Click(object sender, EventArgs e)
+        {
+            launcher.CreateScript(script_tb, app_path_tb.Text, process_name_tb.Text, services_tb);
+        }
+
+        private void create_exe_button_Click(object sender, EventArgs e)
+        {
+            launcher.CreateEXE(app_path_tb.Text, process_name_tb.Text);
         }
     }
 }
