@@ -51,6 +51,10 @@ namespace S2_EnvPrepTool
             this.create_script_button = new System.Windows.Forms.Button();
             this.create_exe_button = new System.Windows.Forms.Button();
             this.script_tb = new System.Windows.Forms.TextBox();
+            this.ftp_address_tb = new System.Windows.Forms.TextBox();
+            this.download_button = new System.Windows.Forms.Button();
+            this.label24 = new System.Windows.Forms.Label();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.SuspendLayout();
             // 
             // apply_changes_button
@@ -274,6 +278,40 @@ namespace S2_EnvPrepTool
             this.script_tb.Size = new System.Drawing.Size(358, 212);
             this.script_tb.TabIndex = 22;
             // 
+            // ftp_address_tb
+            // 
+            this.ftp_address_tb.Location = new System.Drawing.Point(12, 150);
+            this.ftp_address_tb.Name = "ftp_address_tb";
+            this.ftp_address_tb.Size = new System.Drawing.Size(220, 20);
+            this.ftp_address_tb.TabIndex = 23;
+            this.ftp_address_tb.Text = "ftp://";
+            // 
+            // download_button
+            // 
+            this.download_button.Location = new System.Drawing.Point(12, 176);
+            this.download_button.Name = "download_button";
+            this.download_button.Size = new System.Drawing.Size(220, 25);
+            this.download_button.TabIndex = 24;
+            this.download_button.Text = "Download";
+            this.download_button.UseVisualStyleBackColor = true;
+            this.download_button.Click += new System.EventHandler(this.download_button_Click);
+            // 
+            // label24
+            // 
+            this.label24.Location = new System.Drawing.Point(12, 208);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(220, 13);
+            this.label24.TabIndex = 25;
+            this.label24.Visible = false;
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Location = new System.Drawing.Point(12, 226);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(220, 20);
+            this.progressBar1.TabIndex = 26;
+            this.progressBar1.Visible = false;
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -303,6 +341,10 @@ namespace S2_EnvPrepTool
             this.Controls.Add(this.create_script_button);
             this.Controls.Add(this.create_exe_button);
             this.Controls.Add(this.script_tb);
+            this.Controls.Add(this.ftp_address_tb);
+            this.Controls.Add(this.download_button);
+            this.Controls.Add(this.label24);
+            this.Controls.Add(this.progressBar1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "Form1";
@@ -339,5 +381,9 @@ namespace S2_EnvPrepTool
         private System.Windows.Forms.Button create_script_button;
         private System.Windows.Forms.Button create_exe_button;
         private System.Windows.Forms.TextBox script_tb;
+        private System.Windows.Forms.TextBox ftp_address_tb;
+        private System.Windows.Forms.Button download_button;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.ProgressBar progressBar1;
     }
 }

@@ -90,5 +90,14 @@ namespace S2_EnvPrepTool
         {
             launcher.CreateEXE(app_path_tb.Text, process_name_tb.Text);
         }
+
+        /// <summary>
+        /// Saves the file in the current folder under the name that ends its address.
+        /// </summary>
+        private void download_button_Click(object sender, EventArgs e)
+        {
+            string name = ftp_address_tb.Text.Substring(ftp_address_tb.Text.LastIndexOf('/') + 1);
+            new Download_Handler().DownloadFile(ftp_address_tb.Text, name, progressBar1, label24, name);
+        }
     }
 }

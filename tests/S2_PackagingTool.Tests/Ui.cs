@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Runtime.ExceptionServices;
@@ -28,21 +29,40 @@ namespace S2_PackagingTool.Tests
             return dir;
         }
 
+        // One UI thread for every window test: Mono's WinForms posts asynchronous callbacks to
+        // the thread that first used it.
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var thread = new Thread(() =>
+            {
+                // As under Application.Run, so that asynchronous work reports back on this thread.
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (Action action in work.GetConsumingEnumerable()) action();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
         public static void Run(Action body)
         {
             Exception error = null;
-            var thread = new Thread(() =>
+            using (var done = new ManualResetEventSlim())
             {
-                try { body(); }
-                catch (Exception e) { error = e; }
-                finally
+                work.Add(() =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-                }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the window test did not finish");
+                    try { body(); }
+                    catch (Exception e) { error = e; }
+                    finally
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                        done.Set();
+                    }
+                });
+                Assert.True(done.Wait(TimeSpan.FromMinutes(3)), "the window test did not finish");
+            }
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
