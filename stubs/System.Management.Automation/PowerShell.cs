@@ -60,7 +60,7 @@ namespace System.Management.Automation
     {
         private readonly Exception exception;
 
-        public ErrorRecord(Exception exception)
+        internal ErrorRecord(Exception exception)
         {
             this.exception = exception;
         }
@@ -73,7 +73,7 @@ namespace System.Management.Automation
 
     public class PSObject
     {
-        public PSObject(object baseObject)
+        internal PSObject(object baseObject)
         {
             BaseObject = baseObject;
         }
@@ -90,7 +90,7 @@ namespace System.Management.Automation
     {
         private readonly object owner;
 
-        public PSMemberInfoCollection(object owner)
+        internal PSMemberInfoCollection(object owner)
         {
             this.owner = owner;
         }
@@ -103,7 +103,7 @@ namespace System.Management.Automation
 
     public class PSMemberInfo
     {
-        public PSMemberInfo(object value)
+        internal PSMemberInfo(object value)
         {
             Value = value;
         }
