@@ -14,7 +14,7 @@ namespace S2_PackagingTool.Tests
     public class WindowsCollection { }
 
     /// <summary>
-    /// Runs window tests on a UI thread of their own, in a fresh working folder, with the
+    /// Runs window tests on one shared UI thread, in a fresh working folder, with the
     /// program's saved settings cleared.
     /// </summary>
     static class Ui
