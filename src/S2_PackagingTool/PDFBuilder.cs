@@ -112,12 +112,14 @@ namespace S2_PackagingTool
 
         /// <summary>
         /// Paths are appended without clearing the list, so a second call before Reset duplicates
-        /// every capture. The guide's step order is the order they are added.
+        /// every capture. The guide's step order is the order they are added, by file name.
         /// </summary>
         public void GetImages()
         {
             // collect all captued images for listing to build the PDF guide
             string[] allfiles = Directory.GetFiles(g.currentDir + @"\IMG", "*.png");
+            // Windows lists a folder in name order, other hosts in their own order.
+            Array.Sort(allfiles, StringComparer.OrdinalIgnoreCase);
             foreach(string file in allfiles)
             {
                 pngFiles.Add(file);

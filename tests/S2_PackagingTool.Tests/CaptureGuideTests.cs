@@ -17,21 +17,44 @@ namespace S2_PackagingTool.Tests
     {
         /// <summary>
         /// Makes two captures in IMG and links the folder name that PDFBuilder builds, the
-        /// current folder's path followed by \IMG, to it (see README).
+        /// current folder's path followed by \IMG, to it (see README). The first by name,
+        /// a.png, is SteelBlue; the second, Orange, takes the first name after it that the
+        /// file system lists before it, so that a guide in listing order starts with the wrong one.
         /// </summary>
         private static string MakeCaptures()
         {
             string dir = Ui.NewWorkingFolder();
-            Directory.CreateDirectory(Path.Combine(dir, "IMG"));
-            foreach (var capture in new[] { Tuple.Create("a.png", Color.SteelBlue), Tuple.Create("b.png", Color.Orange) })
-                using (var bitmap = new Bitmap(320, 200))
-                {
-                    using (Graphics graphics = Graphics.FromImage(bitmap)) graphics.Clear(capture.Item2);
-                    bitmap.Save(Path.Combine(dir, "IMG", capture.Item1), ImageFormat.Png);
-                }
+            string folder = Path.Combine(dir, "IMG");
+            Directory.CreateDirectory(folder);
+            SaveCapture(Path.Combine(folder, "a.png"), Color.SteelBlue);
+            for (char name = 'b'; ; name++)
+            {
+                SaveCapture(Path.Combine(folder, name + ".png"), Color.Orange);
+                if (name == 'z' || Path.GetFileName(Directory.GetFiles(folder)[0]) != "a.png") break;
+                File.Delete(Path.Combine(folder, name + ".png"));
+            }
             using (Process link = Process.Start("ln", "-s \"" + dir + "/IMG\" \"" + dir + "\\IMG\""))
                 link.WaitForExit();
             return dir;
+        }
+
+        private static void SaveCapture(string file, Color colour)
+        {
+            using (var bitmap = new Bitmap(320, 200))
+            {
+                using (Graphics graphics = Graphics.FromImage(bitmap)) graphics.Clear(colour);
+                bitmap.Save(file, ImageFormat.Png);
+            }
+        }
+
+        /// <summary>
+        /// True where a capture's first pixel is the SteelBlue of a.png, not the Orange of the
+        /// other; the PDF gives its image back a shade off, so blue is told from red.
+        /// </summary>
+        private static bool FirstCapture(Image capture)
+        {
+            Color pixel = ((Bitmap)capture).GetPixel(0, 0);
+            return pixel.B > pixel.R;
         }
 
         private static void Click(Form main, string button)
@@ -51,7 +74,7 @@ namespace S2_PackagingTool.Tests
                 TextBox notes = Ui.Find<TextBox>(main, "notes_tb");
                 Click(main, "load_captures_button");
                 Assert.Equal("Capture 1 / 2", Ui.Find<Label>(main, "capture_label").Text);
-                Assert.NotNull(Ui.Find<PictureBox>(main, "capture_pb").Image);
+                Assert.True(FirstCapture(Ui.Find<PictureBox>(main, "capture_pb").Image));
                 notes.Text = "Run the installer";
                 Click(main, "next_button");
                 Assert.Equal("Capture 2 / 2", Ui.Find<Label>(main, "capture_label").Text);
@@ -72,6 +95,8 @@ namespace S2_PackagingTool.Tests
                 Assert.Contains("Step:1Runtheinstaller", pages[0]);
                 Assert.Contains("Step:2PressFinish", pages[1]);
                 Assert.Equal(2, pdf.GetPages().Sum(p => p.GetImages().Count()));
+                Assert.True(pdf.GetPage(1).GetImages().Single().TryGetPng(out byte[] first));
+                using (var png = Image.FromStream(new MemoryStream(first))) Assert.True(FirstCapture(png));
             }
         }
 
@@ -102,6 +127,8 @@ namespace S2_PackagingTool.Tests
                 Assert.Equal(2, body.Descendants<DocumentFormat.OpenXml.Wordprocessing.Drawing>().Count());
                 Assert.Equal(2, body.Descendants<DocumentFormat.OpenXml.Wordprocessing.SectionProperties>().Count());
                 Assert.Equal(2, docx.MainDocumentPart.ImageParts.Count());
+                string first = body.Descendants<DocumentFormat.OpenXml.Drawing.Blip>().First().Embed;
+                using (var png = Image.FromStream(docx.MainDocumentPart.GetPartById(first).GetStream())) Assert.True(FirstCapture(png));
             }
         }
     }
