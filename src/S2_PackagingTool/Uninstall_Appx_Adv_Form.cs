@@ -12,10 +12,9 @@ namespace S2_PackagingTool
     {
         Global g = new Global();
         /// <summary>
-        /// Static, so the flag is shared by every instance of this form and keeps its value after
-        /// the form is closed.
+        /// One flag per instance of this form, so it starts over with each opening.
         /// </summary>
-        static Boolean allSelected = true;
+        Boolean allSelected = true;
 
         public Uninstall_Appx_Adv_Form()
         {
@@ -37,6 +36,8 @@ namespace S2_PackagingTool
         /// </summary>
         public void AddAppClasses()
         {
+            // The list is shared, so the entries of a form opened earlier go first.
+            GlobalStatic.appxList.Clear();
             GlobalStatic.appxList.Add(new Appx { cb = bing_cb, appName = "Microsoft.BingWeather" });
             GlobalStatic.appxList.Add(new Appx { cb = desktop_app_installer_cb, appName = "Microsoft.DesktopAppInstaller" });
             GlobalStatic.appxList.Add(new Appx { cb = get_help_cb, appName = "Microsoft.GetHelp" });

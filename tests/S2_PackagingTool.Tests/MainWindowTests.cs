@@ -66,9 +66,13 @@ namespace S2_PackagingTool.Tests
                 Ui.WaitUntilOnDisk("Misc_Svc_Config", "Fax");
                 Ui.ClickAndUse(main, "disable_services_button", "Disable_Services_Form", d =>
                 {
-                    CheckBox[] boxes = Ui.Find<GroupBox>(d, "groupBox2").Controls.OfType<CheckBox>().ToArray();
+                    GroupBox group = Ui.Find<GroupBox>(d, "groupBox2");
+                    CheckBox[] boxes = group.Controls.OfType<CheckBox>().ToArray();
                     Assert.Equal(25, boxes.Length);
                     Assert.All(boxes, b => Assert.True(b.Checked));
+                    // Every box can be seen: inside the group and clear of the others.
+                    Assert.All(boxes, b => Assert.True(group.ClientRectangle.Contains(b.Bounds), b.Name));
+                    Assert.All(boxes, b => Assert.DoesNotContain(boxes, o => o != b && o.Bounds.IntersectsWith(b.Bounds)));
                     Ui.Find<CheckBox>(d, "fax_cb").Checked = false;
                     Done(d);
                 });

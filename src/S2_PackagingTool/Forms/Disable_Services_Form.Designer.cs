@@ -64,7 +64,7 @@ namespace S2_PackagingTool.Forms
             // 
             this.done_button.BackColor = System.Drawing.Color.White;
             this.done_button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.done_button.Location = new System.Drawing.Point(406, 310);
+            this.done_button.Location = new System.Drawing.Point(406, 331);
             this.done_button.Margin = new System.Windows.Forms.Padding(2);
             this.done_button.Name = "done_button";
             this.done_button.Size = new System.Drawing.Size(91, 21);
@@ -111,7 +111,7 @@ namespace S2_PackagingTool.Forms
             // 
             this.select_all_button.BackColor = System.Drawing.Color.White;
             this.select_all_button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.select_all_button.Location = new System.Drawing.Point(11, 310);
+            this.select_all_button.Location = new System.Drawing.Point(11, 331);
             this.select_all_button.Margin = new System.Windows.Forms.Padding(2);
             this.select_all_button.Name = "select_all_button";
             this.select_all_button.Size = new System.Drawing.Size(91, 21);
@@ -161,7 +161,7 @@ namespace S2_PackagingTool.Forms
             this.groupBox2.Controls.Add(this.xb_svc_cb4);
             this.groupBox2.Location = new System.Drawing.Point(11, 12);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(492, 285);
+            this.groupBox2.Size = new System.Drawing.Size(492, 306);
             this.groupBox2.TabIndex = 40;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Services";
@@ -279,7 +279,7 @@ namespace S2_PackagingTool.Forms
             // fax_cb
             // 
             this.fax_cb.AutoSize = true;
-            this.fax_cb.Location = new System.Drawing.Point(7, 81);
+            this.fax_cb.Location = new System.Drawing.Point(7, 270);
             this.fax_cb.Margin = new System.Windows.Forms.Padding(2);
             this.fax_cb.Name = "fax_cb";
             this.fax_cb.Size = new System.Drawing.Size(43, 17);
@@ -402,7 +402,7 @@ namespace S2_PackagingTool.Forms
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.Window;
-            this.ClientSize = new System.Drawing.Size(510, 342);
+            this.ClientSize = new System.Drawing.Size(510, 363);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.select_all_button);
             this.Controls.Add(this.done_button);

@@ -23,6 +23,8 @@ namespace S2_PackagingTool.Forms
         {
             // The list has to be filled before the loop below, or there is nothing to restore.
             CreateMiscServiceObjects();
+            // The button starts as "Select All" on every opening.
+            GlobalStatic.disableMiscSvcSelectAll = false;
 
             // Used to verify if the checkbox has been checked in the past
             foreach (var svc in GlobalStatic.miscSvcList)
@@ -39,6 +41,8 @@ namespace S2_PackagingTool.Forms
         /// </summary>
         public void CreateMiscServiceObjects()
         {
+            // The list is shared, so the entries of a dialog opened earlier go first.
+            GlobalStatic.miscSvcList.Clear();
             GlobalStatic.miscSvcList.Add(new Misc_Services
             {
                 cb = ms_edge_elevation_cb,
@@ -266,9 +270,8 @@ namespace S2_PackagingTool.Forms
                 pro_comp_assist_cb, appx_dep_svc_cb
             };
 
-            // The toggle state lives in GlobalStatic rather than on the form. It therefore
-            // outlives this form instance, while the button text starts as "Select All" each time
-            // the form is created.
+            // The toggle state lives in GlobalStatic rather than on the form; the load resets it to
+            // match the button text, which starts as "Select All" each time the form is created.
             if (!GlobalStatic.disableMiscSvcSelectAll)
             {
                 Console.WriteLine("Select all");
