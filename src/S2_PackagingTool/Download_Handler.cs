@@ -79,6 +79,13 @@ namespace S2_PackagingTool
 
                 void client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
                 {
+                        ((WebClient)sender).Dispose();
+                        if (e.Error != null || e.Cancelled)
+                        {
+                                label24.Text = "Failed to download " + dlName;
+                                log.WriteToLog($"Failed to download file: {e.Error}", "       ");
+                                return;
+                        }
                         label24.Text = "Finished downloading " + dlName;
                         log.WriteToLog($"Finished downloading: {dlName}", "       ");
                 }

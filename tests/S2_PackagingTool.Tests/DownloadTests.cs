@@ -42,7 +42,7 @@ namespace S2_PackagingTool.Tests
         }
 
         [Fact]
-        public void DownloadsAFileByteForByteWithItsProgress()
+        public void DownloadsAFileByteForByteWithItsProgressAndReportsASaveThatFails()
         {
             string dir = Ui.NewWorkingFolder();
             string served = Path.Combine(dir, "served");
@@ -50,6 +50,9 @@ namespace S2_PackagingTool.Tests
             var content = new byte[400 * 1024];
             new Random(7).NextBytes(content);
             File.WriteAllBytes(Path.Combine(served, "setup.bin"), content);
+            // A folder of the same name stands where this download would be saved.
+            File.WriteAllBytes(Path.Combine(served, "taken.bin"), content);
+            Directory.CreateDirectory(Path.Combine(dir, "taken.bin"));
             int port = FreePort();
             string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../ftpserver.py");
             using (Process server = Process.Start(new ProcessStartInfo("/usr/bin/python3", string.Format("\"{0}\" {1} \"{2}\"", script, port, served)) { UseShellExecute = false, RedirectStandardError = true }))
@@ -64,11 +67,15 @@ namespace S2_PackagingTool.Tests
                         Assert.True(label.Visible);
                         Assert.Equal("Finished downloading setup.bin", label.Text);
                         Assert.Equal(100, Ui.Find<ProgressBar>(label.Parent, "progressBar1").Value);
+
+                        label = Ui.Find<Label>(Download("ftp://127.0.0.1:" + port + "/taken.bin", m => Ui.Find<Label>(m, "label24").Text.Contains("download")), "label24");
+                        Assert.Equal("Failed to download taken.bin", label.Text);
                     });
                 }
                 finally { server.Kill(); }
             }
             Assert.Equal(content, File.ReadAllBytes(Path.Combine(dir, "setup.bin")));
+            Assert.Contains("[ERROR] - Failed to download file: System.Net.WebException", File.ReadAllText(Path.Combine(dir, "Elmerix_Packaging_Tool_Log.log")));
         }
 
         [Fact]
