@@ -124,7 +124,7 @@ namespace S2_PackagingTool
             {
                 pngFiles.Add(file);
             }
-            log.WriteToLog("Get Image: " + pngFiles);
+            log.WriteToLog("Get Image: " + string.Join(", ", pngFiles));
         }
 
         public int CountImages()
@@ -154,8 +154,10 @@ namespace S2_PackagingTool
                 noteList[currentImage] = tb.Text;
                 currentImage++;
                 l1.Text = "Capture " + GetImageNum() + " / " + CountImages();
+                Image shown = img;
                 img = Image.FromFile(pngFiles[currentImage]);
                 pb.Image = img;
+                shown.Dispose();
                 tb.Clear();
                 System.Threading.Thread.Sleep(50);
                 tb.Text = noteList[currentImage];
@@ -180,8 +182,10 @@ namespace S2_PackagingTool
                 noteList[currentImage] = tb.Text;
                 currentImage--;
                 l1.Text = "Capture " + GetImageNum() + " / " + CountImages();
+                Image shown = img;
                 img = Image.FromFile(pngFiles[currentImage]);
                 pb.Image = img;
+                shown.Dispose();
                 tb.Clear();
 
                 System.Threading.Thread.Sleep(50);
@@ -284,6 +288,7 @@ namespace S2_PackagingTool
                     Xceed.Words.NET.Picture i = doc.AddImage(file).CreatePicture(150, 150);
                     Xceed.Words.NET.Paragraph p = doc.InsertParagraph(string.Format("Step: {0}", step_));
                     p.AppendPicture(i); 
+                    doc.InsertParagraph(noteList[step_ - 1]);
                     // Each step gets its own section so the next image starts on a new page.
                     doc.InsertSectionPageBreak();
                     step_++;
@@ -307,7 +312,7 @@ namespace S2_PackagingTool
             catch (Exception ex) { log.WriteToLog(ex.ToString()); }
         }
         /// <summary>
-        /// mouse_pointer.ico is always removed. The DLL and its XML are removed only when
+        /// mouse_pointer.ico is always removed. The DLLs and the XML are removed only when
         /// delPdfBuildFiles is set.
         /// </summary>
         public void EndBuild()
@@ -324,6 +329,8 @@ namespace S2_PackagingTool
                 catch (Exception ex) { log.WriteToLog("Failed to delete: " + g.currentDir + @"\itextsharp.dll : " + ex.ToString(), "       "); }
                 try { File.Delete(g.currentDir + @"\itextsharp.xml"); }
                 catch (Exception ex) { log.WriteToLog("Failed to delete: " + g.currentDir + @"\itextsharp.xml : " + ex.ToString(), "       "); }
+                try { File.Delete(g.currentDir + @"\Xceed.Words.NET.dll"); }
+                catch (Exception ex) { log.WriteToLog("Failed to delete: " + g.currentDir + @"\Xceed.Words.NET.dll : " + ex.ToString(), "       "); }
             }
         }
 

@@ -101,7 +101,7 @@ namespace S2_PackagingTool.Tests
         }
 
         [Fact]
-        public void ResetThenWordBoxBuildsADocxWithAStepAndPictureEachCapture()
+        public void ResetThenWordBoxBuildsADocxWithAStepNoteAndPictureEachCapture()
         {
             string dir = MakeCaptures();
             Ui.Run(() =>
@@ -116,6 +116,7 @@ namespace S2_PackagingTool.Tests
 
                 Click(main, "load_captures_button");
                 Assert.Equal("Capture 1 / 2", Ui.Find<Label>(main, "capture_label").Text);
+                Ui.Find<TextBox>(main, "notes_tb").Text = "Run the installer";
                 Ui.Find<CheckBox>(main, "word_cb").Checked = true;
                 Click(main, "done_editing_button");
             });
@@ -123,7 +124,7 @@ namespace S2_PackagingTool.Tests
             using (WordprocessingDocument docx = WordprocessingDocument.Open(Path.Combine(dir, "LANNEVAN-Capture.docx"), false))
             {
                 var body = docx.MainDocumentPart.Document.Body;
-                Assert.Equal(new[] { "Step: 1", "Step: 2" }, body.Elements<DocumentFormat.OpenXml.Wordprocessing.Paragraph>().Select(p => p.InnerText).Where(t => t != "").ToArray());
+                Assert.Equal(new[] { "Step: 1", "Run the installer", "Step: 2" }, body.Elements<DocumentFormat.OpenXml.Wordprocessing.Paragraph>().Select(p => p.InnerText).Where(t => t != "").ToArray());
                 Assert.Equal(2, body.Descendants<DocumentFormat.OpenXml.Wordprocessing.Drawing>().Count());
                 Assert.Equal(2, body.Descendants<DocumentFormat.OpenXml.Wordprocessing.SectionProperties>().Count());
                 Assert.Equal(2, docx.MainDocumentPart.ImageParts.Count());
