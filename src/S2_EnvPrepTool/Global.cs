@@ -22,7 +22,7 @@ namespace S2_EnvPrepTool
     internal class Global
     {
         [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "GetWindowText")]
-        public static extern string GetWindowText(System.IntPtr hWnd);
+        public static extern int GetWindowText(System.IntPtr hWnd, System.Text.StringBuilder lpString, int nMaxCount);
 
         public S2_PackagingTool.Properties.Application_Log log = new S2_PackagingTool.Properties.Application_Log();
         public string nl = Environment.NewLine;
@@ -64,10 +64,13 @@ namespace S2_EnvPrepTool
                 // CreateSubKey opens the key if it exists and creates the whole path if it
                 // doesn't, so a missing parent such as SOFTWARE\A\B is made in one call. Writing
                 // under HKLM needs elevation; without it the catch below only logs the failure.
-                RegistryKey regKey = Registry.LocalMachine.CreateSubKey(keyLocation);
-                // keyData is always a string, so the RegistryValueKind must be one the string can
-                // be converted to; a DWord with non-numeric data throws and lands in the catch.
-                regKey.SetValue(keyName, keyData, keyType);
+                using (RegistryKey regKey = Registry.LocalMachine.CreateSubKey(keyLocation))
+                {
+                    // keyData is always a string, so the RegistryValueKind must be one the string
+                    // can be converted to; a DWord with non-numeric data throws and lands in the
+                    // catch.
+                    regKey.SetValue(keyName, keyData, keyType);
+                }
                 Con("Successfully added the following registry key:" + nl + "   -Key Location = HKLM\\" + keyLocation + nl + "   -Key Name = " + keyName + nl + "   -Key Type = " + keyType.ToString() + nl + "   -Key Data = " + keyData + nl);
                 log.WriteToLog("Successfully added the following registry key:" + nl + "   -Key Location = HKLM\\" + keyLocation + nl + "   -Key Name = " + keyName + nl + "   -Key Type = " + keyType.ToString() + nl + "   -Key Data = " + keyData + nl, @"[HKLM+]");
             }
@@ -91,8 +94,8 @@ namespace S2_EnvPrepTool
         {
             try
             {
-                RegistryKey regKeyHKCU = Registry.CurrentUser.CreateSubKey(keyLocation);
-                regKeyHKCU.SetValue(keyName, keyData, keyType);
+                using (RegistryKey regKeyHKCU = Registry.CurrentUser.CreateSubKey(keyLocation))
+                    regKeyHKCU.SetValue(keyName, keyData, keyType);
 
                 // Short pause between the write and the report; the rest of the method does not
                 // depend on it.
@@ -118,7 +121,8 @@ namespace S2_EnvPrepTool
         {
             string buttonClicked;
             // The window text is read but not included in the logged line.
-            string getClicked = GetWindowText(handle);
+            System.Text.StringBuilder getClicked = new System.Text.StringBuilder(256);
+            GetWindowText(handle, getClicked, getClicked.Capacity);
 
             // Any value other than "left", including null or a different case, is logged as a
             // right click.
@@ -336,7 +340,7 @@ namespace S2_EnvPrepTool
                     // append mode, so any leftover file from an earlier run gains a second line.
                     using (StreamWriter sw = new StreamWriter(string.Format("Disable_{0}.bat", svcName), true))
                     {
-                        sw.WriteLine(@"powercfg.exe /h off");
+                        sw.WriteLine("sc config " + QuoteEncapsulation(QuoteEncapsulationFilter(svcName)) + " start= disabled");
                         sw.Close();
                     }
                 }
@@ -416,8 +420,8 @@ namespace S2_EnvPrepTool
             Con(string.Format("Attempting to run the following process: {0}", process));
             try
             {
-                // Output is redirected but never read. A process that writes more than the pipe
-                // buffer can block, and WaitForExit then never returns.
+                // Output is redirected, and read below so that a process that writes more than
+                // the pipe buffer does not block.
                 ProcessStartInfo get = new ProcessStartInfo()
                 {
                     FileName = process,
@@ -431,6 +435,8 @@ namespace S2_EnvPrepTool
                 Process exeEx = new Process();
                 exeEx.StartInfo = get;
                 exeEx.Start();
+                exeEx.BeginOutputReadLine();
+                exeEx.BeginErrorReadLine();
                 // This blocks the calling thread, which freezes the UI if called from it, until
                 // the process exits. Its exit code is not checked; 0 only means it started and
                 // ended.
@@ -466,15 +472,15 @@ namespace S2_EnvPrepTool
                 {
                     FileName = process,
                     Arguments = command,
-                    RedirectStandardError = true,
-                    RedirectStandardOutput = true,
+                    RedirectStandardError = false,
+                    RedirectStandardOutput = false,
                     UseShellExecute = false,
 
                 };
 
                 // This does not wait, so the "finished" messages below only mean the process was
                 // launched.
-                Process.Start(get);
+                Process.Start(get).Dispose();
 
                 log.WriteToLog(string.Format("Successfully finished running: {0}", process), @"       ");
                 Con(string.Format("Successfully finished running: {0}", process));
@@ -559,11 +565,10 @@ namespace S2_EnvPrepTool
             saveDialog.Filter = filterList;
             saveDialog.Title = title;
             saveDialog.FileName = defaultFIleName;
-            // The dialog result is ignored; on Cancel FileName still holds defaultFIleName, so a
-            // non-empty default is returned even when the user cancels.
-            saveDialog.ShowDialog();
+            // On Cancel FileName still holds defaultFIleName, so only OK returns a name.
+            DialogResult result = saveDialog.ShowDialog();
 
-            if (saveDialog.FileName != "")
+            if (result == DialogResult.OK && saveDialog.FileName != "")
             {
                 log.WriteToLog(@"File name: " + saveDialog.FileName, @"       ");
                 Con("Saving - File name: " + saveDialog.FileName);
@@ -639,6 +644,7 @@ namespace S2_EnvPrepTool
                 Con("The " + svcName + " service could not be found on your machine!");
                 log.WriteToLog("The " + svcName + " service could not be found on your machine!", @"       ");
             }
+            svc.Dispose();
             Thread.Sleep(sleepTime);
         }
         /// <Summary>
@@ -683,6 +689,7 @@ namespace S2_EnvPrepTool
                 Con("The " + svcName + " service could not be found on your machine!");
                 log.WriteToLog("The " + svcName + " service could not be found on your machine!", @"       ");
             }
+            svc.Dispose();
             Thread.Sleep(sleepTime);
         }
         /// <summary>
@@ -772,10 +779,11 @@ namespace S2_EnvPrepTool
             {
                 Console.WriteLine("{0,-20}{1}", returnedObject.Members["ProcessName"].Value, returnedObject.Members["Id"].Value);
             }
+            powerShell.Dispose();
             Console.WriteLine("Hit any key to exit.");
             // ReadKey waits on the console; with no console attached, as in a Forms app, it
-            // throws.
-            Console.ReadKey();
+            // throws, and the .NET Framework counts that as redirected input.
+            if (!Console.IsInputRedirected) Console.ReadKey();
         }
 
         /// <summary>

@@ -1,5 +1,7 @@
+using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using S2_EnvPrepTool;
@@ -63,6 +65,16 @@ namespace S2_PackagingTool.Tests
             Assert.Contains("config XblGameSave start= disabled", sc);
             Assert.DoesNotContain("Fax", sc);
             Assert.Equal(1, Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Policies\Microsoft\Windows\AppCompat", "DisableInventory", null));
+        }
+
+        [Fact]
+        public async Task StartProcessReturnsOnceAProcessThatWritesMoreThanAPipeHoldsEnds()
+        {
+            Ui.NewWorkingFolder();
+            GlobalStatic.automationMode = true;
+            Task<int> run = Task.Run(() => new Global().StartProcess("sh", "-c \"head -c 300000 /dev/zero; head -c 300000 /dev/zero >&2\""));
+            Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(30))));
+            Assert.Equal(0, await run);
         }
     }
 }
