@@ -19,8 +19,11 @@ namespace S2_PackagingTool
                 {
                         // Only the subkey's presence is tested, so an existing but empty key still
                         // counts as present.
-                        if (Registry.CurrentUser.OpenSubKey("SOFTWARE\\Elmerix\\PackagingTool\\Misc_Svc_Config", false) == null) { return false; }
-                        else { return true; }
+                        using (RegistryKey key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Elmerix\\PackagingTool\\Misc_Svc_Config", false))
+                        {
+                                if (key == null) { return false; }
+                                else { return true; }
+                        }
                 }
 
                 public void AddRegKeys()

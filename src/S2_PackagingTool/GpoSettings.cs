@@ -17,8 +17,11 @@ namespace S2_PackagingTool
 
                 public bool CheckIfKeysExist()
                 {
-                        if (Registry.CurrentUser.OpenSubKey("SOFTWARE\\Elmerix\\PackagingTool\\GPO_Config", false) == null) { return false; }
-                        else { return true; }
+                        using (RegistryKey key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Elmerix\\PackagingTool\\GPO_Config", false))
+                        {
+                                if (key == null) { return false; }
+                                else { return true; }
+                        }
                 }
 
                 public void AddRegKeys()

@@ -41,10 +41,9 @@ namespace S2_PackagingTool.Properties
                 // interrupts the caller.
                 using (StreamWriter write = new StreamWriter(logFile, true))
                 {
-                    // Precedence: && binds tighter than ||, so the "-ErrorAction" exclusion only
-                    // qualifies the "EventArgs e" test; a line with "Error" or "Exception" is
-                    // flagged even if it also contains "-ErrorAction".
-                    if (s.Contains("Error") || s.Contains("error") || s.Contains("Exception") || s.Contains("EventArgs e") && !s.Contains("-ErrorAction"))
+                    // A line that contains "-ErrorAction" is a command, not an error, so it is
+                    // never flagged.
+                    if ((s.Contains("Error") || s.Contains("error") || s.Contains("Exception") || s.Contains("EventArgs e")) && !s.Contains("-ErrorAction"))
                     {
                         // Lines with "customErrorMsg" skip the forced [ERROR] tag and use the
                         // caller's logtype instead.
