@@ -61,10 +61,10 @@ namespace S2_PackagingTool
             this.YourPhone_cb = new System.Windows.Forms.CheckBox();
             this.ZuneMusic_cb = new System.Windows.Forms.CheckBox();
             this.ZuneVideo_cb = new System.Windows.Forms.CheckBox();
+            this.done_button = new System.Windows.Forms.Button();
             this.select_all_button = new System.Windows.Forms.Button();
-            this.select_button = new System.Windows.Forms.Button();
             this.textBox1 = new System.Windows.Forms.TextBox();
-            this.button15 = new System.Windows.Forms.Button();
+            this.help_button = new System.Windows.Forms.Button();
             this.BingNews_cb = new System.Windows.Forms.CheckBox();
             this.Wallet_cb = new System.Windows.Forms.CheckBox();
             this.BingFinance_cb = new System.Windows.Forms.CheckBox();
@@ -432,31 +432,31 @@ namespace S2_PackagingTool
             this.ZuneVideo_cb.Text = "ZuneVideo";
             this.ZuneVideo_cb.UseVisualStyleBackColor = true;
             // 
+            // done_button
+            // 
+            this.done_button.BackColor = System.Drawing.Color.White;
+            this.done_button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.done_button.Location = new System.Drawing.Point(619, 369);
+            this.done_button.Margin = new System.Windows.Forms.Padding(2);
+            this.done_button.Name = "done_button";
+            this.done_button.Size = new System.Drawing.Size(91, 21);
+            this.done_button.TabIndex = 32;
+            this.done_button.Text = "Done";
+            this.done_button.UseVisualStyleBackColor = false;
+            this.done_button.Click += new System.EventHandler(this.done_button_Click);
+            // 
             // select_all_button
             // 
             this.select_all_button.BackColor = System.Drawing.Color.White;
             this.select_all_button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.select_all_button.Location = new System.Drawing.Point(619, 369);
+            this.select_all_button.Location = new System.Drawing.Point(22, 342);
             this.select_all_button.Margin = new System.Windows.Forms.Padding(2);
             this.select_all_button.Name = "select_all_button";
             this.select_all_button.Size = new System.Drawing.Size(91, 21);
-            this.select_all_button.TabIndex = 32;
-            this.select_all_button.Text = "Done";
+            this.select_all_button.TabIndex = 33;
+            this.select_all_button.Text = "De-select All";
             this.select_all_button.UseVisualStyleBackColor = false;
-            this.select_all_button.Click += new System.EventHandler(this.done_button_Click);
-            // 
-            // select_button
-            // 
-            this.select_button.BackColor = System.Drawing.Color.White;
-            this.select_button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.select_button.Location = new System.Drawing.Point(22, 342);
-            this.select_button.Margin = new System.Windows.Forms.Padding(2);
-            this.select_button.Name = "select_button";
-            this.select_button.Size = new System.Drawing.Size(91, 21);
-            this.select_button.TabIndex = 33;
-            this.select_button.Text = "De-select All";
-            this.select_button.UseVisualStyleBackColor = false;
-            this.select_button.Click += new System.EventHandler(this.button1_Click);
+            this.select_all_button.Click += new System.EventHandler(this.select_all_button_Click);
             // 
             // textBox1
             // 
@@ -469,18 +469,18 @@ namespace S2_PackagingTool
             this.textBox1.TabIndex = 34;
             this.textBox1.Text = resources.GetString("textBox1.Text");
             // 
-            // button15
+            // help_button
             // 
-            this.button15.BackColor = System.Drawing.Color.White;
-            this.button15.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button15.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.button15.Location = new System.Drawing.Point(709, 9);
-            this.button15.Name = "button15";
-            this.button15.Size = new System.Drawing.Size(22, 23);
-            this.button15.TabIndex = 35;
-            this.button15.Text = "?";
-            this.button15.UseVisualStyleBackColor = false;
-            this.button15.Click += new System.EventHandler(this.button15_Click);
+            this.help_button.BackColor = System.Drawing.Color.White;
+            this.help_button.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.help_button.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.help_button.Location = new System.Drawing.Point(709, 9);
+            this.help_button.Name = "help_button";
+            this.help_button.Size = new System.Drawing.Size(22, 23);
+            this.help_button.TabIndex = 35;
+            this.help_button.Text = "?";
+            this.help_button.UseVisualStyleBackColor = false;
+            this.help_button.Click += new System.EventHandler(this.help_button_Click);
             // 
             // BingNews_cb
             // 
@@ -644,10 +644,10 @@ namespace S2_PackagingTool
             this.Controls.Add(this.BingFinance_cb);
             this.Controls.Add(this.Wallet_cb);
             this.Controls.Add(this.BingNews_cb);
-            this.Controls.Add(this.button15);
+            this.Controls.Add(this.help_button);
             this.Controls.Add(this.textBox1);
-            this.Controls.Add(this.select_button);
             this.Controls.Add(this.select_all_button);
+            this.Controls.Add(this.done_button);
             this.Controls.Add(this.ZuneVideo_cb);
             this.Controls.Add(this.ZuneMusic_cb);
             this.Controls.Add(this.YourPhone_cb);
@@ -730,10 +730,10 @@ namespace S2_PackagingTool
         private System.Windows.Forms.CheckBox YourPhone_cb;
         private System.Windows.Forms.CheckBox ZuneMusic_cb;
         private System.Windows.Forms.CheckBox ZuneVideo_cb;
+        private System.Windows.Forms.Button done_button;
         private System.Windows.Forms.Button select_all_button;
-        private System.Windows.Forms.Button select_button;
         private System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.Button button15;
+        private System.Windows.Forms.Button help_button;
         private System.Windows.Forms.CheckBox BingNews_cb;
         private System.Windows.Forms.CheckBox Wallet_cb;
         private System.Windows.Forms.CheckBox BingFinance_cb;

@@ -116,9 +116,6 @@ namespace S2_PackagingTool
             return 0;
         }
 
-        /// <summary>
-        /// Wired to the button labelled "Done" (select_all_button) in the designer.
-        /// </summary>
         private void done_button_Click(object sender, EventArgs e)
         {
             String mainSubKey = "SOFTWARE\\Elmerix\\PackagingTool\\UninstallAppx";
@@ -141,10 +138,10 @@ namespace S2_PackagingTool
         }
 
         /// <summary>
-        /// Handles select_button. allSelected starts true to match the designer's initial
+        /// Handles select_all_button. allSelected starts true to match the designer's initial
         /// "De-select All" text, so the first click clears every box.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void select_all_button_Click(object sender, EventArgs e)
         {
             if (allSelected)
             {
@@ -152,7 +149,7 @@ namespace S2_PackagingTool
                     app.cb.Checked = false;
 
                 // The label names the action the next click will take.
-                select_button.Text = "Select All";
+                select_all_button.Text = "Select All";
                 allSelected = false;
             }
             else
@@ -160,7 +157,7 @@ namespace S2_PackagingTool
                 foreach (Appx app in GlobalStatic.appxList)
                     app.cb.Checked = true;
 
-                select_button.Text = "De-select All";
+                select_all_button.Text = "De-select All";
                 allSelected = true;
             }
         }
@@ -168,7 +165,7 @@ namespace S2_PackagingTool
         /// <summary>
         /// Handles the "?" button in the top corner.
         /// </summary>
-        private void button15_Click(object sender, EventArgs e)
+        private void help_button_Click(object sender, EventArgs e)
         {
             Process.Start("https://help.vendor.example/hc/en-us/articles/360023680913");
         }

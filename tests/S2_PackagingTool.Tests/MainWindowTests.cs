@@ -11,10 +11,9 @@ namespace S2_PackagingTool.Tests
     [Collection("Windows")]
     public class MainWindowTests
     {
-        // The Uninstall Appx dialog's Done button is named select_all_button.
         private static void Done(Form dialog)
         {
-            Ui.Find<Button>(dialog, dialog.Name == "Uninstall_Appx_Adv_Form" ? "select_all_button" : "done_button").PerformClick();
+            Ui.Find<Button>(dialog, "done_button").PerformClick();
         }
 
         [Fact]
@@ -42,7 +41,7 @@ namespace S2_PackagingTool.Tests
                     Assert.True(Ui.Find<CheckBox>(d, "ZuneVideo_cb").Checked);
                     Assert.False(Ui.Find<CheckBox>(d, "SkypeApp_cb").Checked);
                     // De-select All clears every box, Select All ticks them again.
-                    Button toggle = Ui.Find<Button>(d, "select_button");
+                    Button toggle = Ui.Find<Button>(d, "select_all_button");
                     toggle.PerformClick();
                     Assert.False(Ui.Find<CheckBox>(d, "ZuneVideo_cb").Checked);
                     toggle.PerformClick();
