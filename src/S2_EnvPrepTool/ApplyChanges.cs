@@ -41,7 +41,7 @@ namespace S2_EnvPrepTool
 
         private void RunSteps()
         {
-            progressBar1.Maximum = GlobalStatic.appxAppStringList.Count + GlobalStatic.miscServciesToDisable.Count + GlobalStatic.gpoSettingsStringList.Count;
+            progressBar1.Maximum = GlobalStatic.appxAppStringList.Count + GlobalStatic.miscServicesToDisable.Count + GlobalStatic.gpoSettingsStringList.Count;
 
             foreach (string app in GlobalStatic.appxAppStringList)
             {
@@ -54,7 +54,7 @@ namespace S2_EnvPrepTool
             }
 
             // Key = display name (the value name the dialog writes), Value = service name.
-            foreach (var svc in GlobalStatic.miscServciesToDisable)
+            foreach (var svc in GlobalStatic.miscServicesToDisable)
             {
                 if (IsTicked("Misc_Svc_Config", svc.Key))
                 {

@@ -194,7 +194,7 @@ namespace S2_EnvPrepTool
         /// Parameters:
         /// -title = The name of the file including the extension if needed e,g file.txt
         /// -content = The contents of the file
-        /// -multiLIine = This can be used as an alternative to content. If the contents of the file will be great with new lines then use this. The result will be that there are multiple lines. 
+        /// -multiLine = This can be used as an alternative to content. If the contents of the file will be great with new lines then use this. The result will be that there are multiple lines. 
         /// Important: If no params are sent then no file will be written.
         /// </summary>
         public void CreateFile(string title, string content = "", string[] multiLine = null)
@@ -555,17 +555,17 @@ namespace S2_EnvPrepTool
         /// Params: 
         ///        filterList = what file types should be filtered when Save dialog is displayed.
         ///        title = The title of the save dialog window. 
-        ///        defaultFIleName = the file name that will be displayed in the System.Windows.Forms.SaveFileDialog()
+        ///        defaultFileName = the file name that will be displayed in the System.Windows.Forms.SaveFileDialog()
         /// Return: String with directory where file will be saved + Filename + File extension
         /// </summary>
-        public string SaveItem(string filterList, string title, string defaultFIleName)
+        public string SaveItem(string filterList, string title, string defaultFileName)
         {
             log.WriteToLog(@"Save dialog displayed", @"       ");
             SaveFileDialog saveDialog = new SaveFileDialog();
             saveDialog.Filter = filterList;
             saveDialog.Title = title;
-            saveDialog.FileName = defaultFIleName;
-            // On Cancel FileName still holds defaultFIleName, so only OK returns a name.
+            saveDialog.FileName = defaultFileName;
+            // On Cancel FileName still holds defaultFileName, so only OK returns a name.
             DialogResult result = saveDialog.ShowDialog();
 
             if (result == DialogResult.OK && saveDialog.FileName != "")
@@ -797,14 +797,14 @@ namespace S2_EnvPrepTool
         /// </summary>
         public bool AppVersionCheck()
         {
-            string versionGRabbed;
+            string versionGrabbed;
 
             // "Not Found" acts as a sentinel for a missing key or value.
-            GetCurrentUserKeyValue("APP_VERSION", @"SOFTWARE\Elmerix\PackagingTool\", out versionGRabbed);
+            GetCurrentUserKeyValue("APP_VERSION", @"SOFTWARE\Elmerix\PackagingTool\", out versionGrabbed);
 
-            if (versionGRabbed != "Not Found")
+            if (versionGrabbed != "Not Found")
             {
-                if (versionGRabbed != APP_VERSION)
+                if (versionGrabbed != APP_VERSION)
                 {
                     PutDownAppVersion();
                     return false;

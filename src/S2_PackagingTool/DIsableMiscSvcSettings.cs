@@ -9,7 +9,7 @@ namespace S2_PackagingTool
 {
         /// <summary>
         /// Writes a default value of 1 under HKCU for every service named in
-        /// GlobalStatic.miscServciesToDisable, keyed by its display name.
+        /// GlobalStatic.miscServicesToDisable, keyed by its display name.
         /// </summary>
         class DIsableMiscSvcSettings
         {
@@ -38,7 +38,7 @@ namespace S2_PackagingTool
                         {
                                 Debug.WriteLine("* Putting down the Disable MISC Service's Settings Registry Keys..\n");
 
-                                foreach (var service in GlobalStatic.miscServciesToDisable)
+                                foreach (var service in GlobalStatic.miscServicesToDisable)
                                         g.AddRegKeyHKCU(regPath, service.Key, value, kind);
                         }
                 }

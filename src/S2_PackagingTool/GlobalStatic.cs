@@ -58,7 +58,7 @@ namespace S2_PackagingTool
         public static bool disableMiscSvcSettings = false;
 
         public static List<Misc_Services> miscSvcList = new List<Misc_Services>();
-        public static Dictionary<string, string> miscServciesToDisable = new Dictionary<string, string>()
+        public static Dictionary<string, string> miscServicesToDisable = new Dictionary<string, string>()
         {
                 { "Microsoft Edge Elevation Service", "MicrosoftEdgeElevationService" },
                 { "Microsoft Edge Update Service 1", "edgeupdate" },

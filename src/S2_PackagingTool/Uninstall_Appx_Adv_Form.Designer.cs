@@ -53,7 +53,7 @@ namespace S2_PackagingTool
             this.windowscommunicationsapps_cb = new System.Windows.Forms.CheckBox();
             this.WindowsFeedbackHub_cb = new System.Windows.Forms.CheckBox();
             this.WindowsMaps_cb = new System.Windows.Forms.CheckBox();
-            this.WIndowsSoundRecorder_cb = new System.Windows.Forms.CheckBox();
+            this.WindowsSoundRecorder_cb = new System.Windows.Forms.CheckBox();
             this.WindowsStore_cb = new System.Windows.Forms.CheckBox();
             this.XboxApp_cb = new System.Windows.Forms.CheckBox();
             this.XboxGameOverlay_cb = new System.Windows.Forms.CheckBox();
@@ -344,16 +344,16 @@ namespace S2_PackagingTool
             this.WindowsMaps_cb.Text = "Windows Maps";
             this.WindowsMaps_cb.UseVisualStyleBackColor = true;
             // 
-            // WIndowsSoundRecorder_cb
+            // WindowsSoundRecorder_cb
             // 
-            this.WIndowsSoundRecorder_cb.AutoSize = true;
-            this.WIndowsSoundRecorder_cb.Location = new System.Drawing.Point(565, 97);
-            this.WIndowsSoundRecorder_cb.Margin = new System.Windows.Forms.Padding(2);
-            this.WIndowsSoundRecorder_cb.Name = "WIndowsSoundRecorder_cb";
-            this.WIndowsSoundRecorder_cb.Size = new System.Drawing.Size(146, 17);
-            this.WIndowsSoundRecorder_cb.TabIndex = 24;
-            this.WIndowsSoundRecorder_cb.Text = "WIndowsSoundRecorder";
-            this.WIndowsSoundRecorder_cb.UseVisualStyleBackColor = true;
+            this.WindowsSoundRecorder_cb.AutoSize = true;
+            this.WindowsSoundRecorder_cb.Location = new System.Drawing.Point(565, 97);
+            this.WindowsSoundRecorder_cb.Margin = new System.Windows.Forms.Padding(2);
+            this.WindowsSoundRecorder_cb.Name = "WindowsSoundRecorder_cb";
+            this.WindowsSoundRecorder_cb.Size = new System.Drawing.Size(146, 17);
+            this.WindowsSoundRecorder_cb.TabIndex = 24;
+            this.WindowsSoundRecorder_cb.Text = "WIndowsSoundRecorder";
+            this.WindowsSoundRecorder_cb.UseVisualStyleBackColor = true;
             // 
             // WindowsStore_cb
             // 
@@ -655,7 +655,7 @@ namespace S2_PackagingTool
             this.Controls.Add(this.XboxGameOverlay_cb);
             this.Controls.Add(this.XboxApp_cb);
             this.Controls.Add(this.WindowsStore_cb);
-            this.Controls.Add(this.WIndowsSoundRecorder_cb);
+            this.Controls.Add(this.WindowsSoundRecorder_cb);
             this.Controls.Add(this.WindowsMaps_cb);
             this.Controls.Add(this.WindowsFeedbackHub_cb);
             this.Controls.Add(this.windowscommunicationsapps_cb);
@@ -722,7 +722,7 @@ namespace S2_PackagingTool
         private System.Windows.Forms.CheckBox windowscommunicationsapps_cb;
         private System.Windows.Forms.CheckBox WindowsFeedbackHub_cb;
         private System.Windows.Forms.CheckBox WindowsMaps_cb;
-        private System.Windows.Forms.CheckBox WIndowsSoundRecorder_cb;
+        private System.Windows.Forms.CheckBox WindowsSoundRecorder_cb;
         private System.Windows.Forms.CheckBox WindowsStore_cb;
         private System.Windows.Forms.CheckBox XboxApp_cb;
         private System.Windows.Forms.CheckBox XboxGameOverlay_cb;

@@ -61,7 +61,7 @@ namespace S2_PackagingTool
             GlobalStatic.appxList.Add(new Appx { cb = windowscommunicationsapps_cb, appName = "microsoft.windowscommunicationsapps" });
             GlobalStatic.appxList.Add(new Appx { cb = WindowsFeedbackHub_cb, appName = "Microsoft.WindowsFeedbackHub" });
             GlobalStatic.appxList.Add(new Appx { cb = WindowsMaps_cb, appName = "Microsoft.WindowsMaps" });
-            GlobalStatic.appxList.Add(new Appx { cb = WIndowsSoundRecorder_cb, appName = "Microsoft.WindowsSoundRecorder" });
+            GlobalStatic.appxList.Add(new Appx { cb = WindowsSoundRecorder_cb, appName = "Microsoft.WindowsSoundRecorder" });
             GlobalStatic.appxList.Add(new Appx { cb = WindowsStore_cb, appName = "Microsoft.WindowsStore" });
             GlobalStatic.appxList.Add(new Appx { cb = XboxApp_cb, appName = "Microsoft.XboxApp" });
             GlobalStatic.appxList.Add(new Appx { cb = XboxGameOverlay_cb, appName = "Microsoft.XboxGameOverlay" });

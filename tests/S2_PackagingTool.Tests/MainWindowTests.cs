@@ -27,7 +27,7 @@ namespace S2_PackagingTool.Tests
                 Ui.ClickAndUse(main, "uninstall_appx_button", "Uninstall_Appx_Adv_Form", d =>
                 {
                     Ui.Find<CheckBox>(d, "ZuneVideo_cb").Checked = true;
-                    Ui.Find<CheckBox>(d, "WIndowsSoundRecorder_cb").Checked = true;
+                    Ui.Find<CheckBox>(d, "WindowsSoundRecorder_cb").Checked = true;
                     Done(d);
                 });
                 Assert.Equal(1, Ui.UserValue("UninstallAppx", "Microsoft.ZuneVideo"));
@@ -97,7 +97,7 @@ namespace S2_PackagingTool.Tests
             {
                 var main = new Form1();
                 main.Show();
-                foreach (string service in GlobalStatic.miscServciesToDisable.Keys)
+                foreach (string service in GlobalStatic.miscServicesToDisable.Keys)
                     Ui.SetUserValue("Misc_Svc_Config", service, service == "Xbox Live Game Save" ? 1 : 0);
                 Ui.SetUserValue("UninstallAppx", "Microsoft.ZuneVideo", 1);
                 Ui.SetUserValue("UninstallAppx", "Microsoft.SkypeApp", 0);

@@ -43,7 +43,7 @@ namespace S2_PackagingTool.Forms
             this.geo_loc_svc_cb = new System.Windows.Forms.CheckBox();
             this.internet_con_sharing_cb = new System.Windows.Forms.CheckBox();
             this.win_hot_spot_cb = new System.Windows.Forms.CheckBox();
-            this.win_eror_rep_cb = new System.Windows.Forms.CheckBox();
+            this.win_error_rep_cb = new System.Windows.Forms.CheckBox();
             this.win_img_acc_cb = new System.Windows.Forms.CheckBox();
             this.con_use_telem_cb = new System.Windows.Forms.CheckBox();
             this.fax_cb = new System.Windows.Forms.CheckBox();
@@ -141,7 +141,7 @@ namespace S2_PackagingTool.Forms
             this.groupBox2.Controls.Add(this.geo_loc_svc_cb);
             this.groupBox2.Controls.Add(this.internet_con_sharing_cb);
             this.groupBox2.Controls.Add(this.win_hot_spot_cb);
-            this.groupBox2.Controls.Add(this.win_eror_rep_cb);
+            this.groupBox2.Controls.Add(this.win_error_rep_cb);
             this.groupBox2.Controls.Add(this.win_img_acc_cb);
             this.groupBox2.Controls.Add(this.con_use_telem_cb);
             this.groupBox2.Controls.Add(this.fax_cb);
@@ -243,16 +243,16 @@ namespace S2_PackagingTool.Forms
             this.win_hot_spot_cb.Text = "Windows Mobile Hotspot Service";
             this.win_hot_spot_cb.UseVisualStyleBackColor = true;
             // 
-            // win_eror_rep_cb
+            // win_error_rep_cb
             // 
-            this.win_eror_rep_cb.AutoSize = true;
-            this.win_eror_rep_cb.Location = new System.Drawing.Point(280, 81);
-            this.win_eror_rep_cb.Margin = new System.Windows.Forms.Padding(2);
-            this.win_eror_rep_cb.Name = "win_eror_rep_cb";
-            this.win_eror_rep_cb.Size = new System.Drawing.Size(183, 17);
-            this.win_eror_rep_cb.TabIndex = 48;
-            this.win_eror_rep_cb.Text = "Windows Error Reporting Service";
-            this.win_eror_rep_cb.UseVisualStyleBackColor = true;
+            this.win_error_rep_cb.AutoSize = true;
+            this.win_error_rep_cb.Location = new System.Drawing.Point(280, 81);
+            this.win_error_rep_cb.Margin = new System.Windows.Forms.Padding(2);
+            this.win_error_rep_cb.Name = "win_error_rep_cb";
+            this.win_error_rep_cb.Size = new System.Drawing.Size(183, 17);
+            this.win_error_rep_cb.TabIndex = 48;
+            this.win_error_rep_cb.Text = "Windows Error Reporting Service";
+            this.win_error_rep_cb.UseVisualStyleBackColor = true;
             // 
             // win_img_acc_cb
             // 
@@ -440,7 +440,7 @@ namespace S2_PackagingTool.Forms
         private System.Windows.Forms.CheckBox retail_demo_cb;
         private System.Windows.Forms.CheckBox win_media_share_cb;
         private System.Windows.Forms.CheckBox fax_cb;
-        private System.Windows.Forms.CheckBox win_eror_rep_cb;
+        private System.Windows.Forms.CheckBox win_error_rep_cb;
         private System.Windows.Forms.CheckBox win_img_acc_cb;
         private System.Windows.Forms.CheckBox win_hot_spot_cb;
         private System.Windows.Forms.CheckBox internet_con_sharing_cb;

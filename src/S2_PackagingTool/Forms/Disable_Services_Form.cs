@@ -141,7 +141,7 @@ namespace S2_PackagingTool.Forms
             });
             GlobalStatic.miscSvcList.Add(new Misc_Services
             {
-                cb = win_eror_rep_cb,
+                cb = win_error_rep_cb,
                 serviceName = "Windows Error Reporting Service",
                 service = "WerSvc"
             });
@@ -265,7 +265,7 @@ namespace S2_PackagingTool.Forms
                 ms_edge_elevation_cb, ms_edge_upd1_cb, ms_edge_upd2_cb, bits_cb,
                 xb_svc_cb1, xb_svc_cb2, xb_svc_cb3, xb_svc_cb4, time_broker_cb,
                 rem_desk_cb, win_ins_cb, MapsBroker_cb, con_use_telem_cb, retail_demo_cb,
-                win_media_share_cb, fax_cb, win_eror_rep_cb, win_img_acc_cb, win_hot_spot_cb,
+                win_media_share_cb, fax_cb, win_error_rep_cb, win_img_acc_cb, win_hot_spot_cb,
                 internet_con_sharing_cb, geo_loc_svc_cb, clip_svc_cb, w32time_cb,
                 pro_comp_assist_cb, appx_dep_svc_cb
             };
