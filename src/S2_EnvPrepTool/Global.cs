@@ -26,7 +26,7 @@ namespace S2_EnvPrepTool
 
         public S2_PackagingTool.Properties.Application_Log log = new S2_PackagingTool.Properties.Application_Log();
         public string nl = Environment.NewLine;
-        public string currentDir = Environment.CurrentDirectory.ToString();
+        public string currentDir = Environment.CurrentDirectory;
         public bool disableViaBat = true;
         private string logType = "[RUNPS]";
 
@@ -147,9 +147,9 @@ namespace S2_EnvPrepTool
         /// </summary>
         public void customErrorMsg(string msgIn)
         {
-            // The result is not read; the dialog has only an OK button, so the call just blocks
-            // until the user dismisses it.
-            DialogResult ok = MessageBox.Show(msgIn, "Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            // The dialog has only an OK button, so the call just blocks until the user dismisses
+            // it.
+            MessageBox.Show(msgIn, "Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             log.WriteToLog(string.Format("Displaying customErrorMsg -> \"{0}\"", msgIn), @"       ");
         }
 
@@ -160,7 +160,7 @@ namespace S2_EnvPrepTool
         /// </summary>
         public void customInfoMsg(string msgIn)
         {
-            DialogResult ok = MessageBox.Show(msgIn, "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(msgIn, "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             log.WriteToLog(string.Format("Displaying customErrorMsg -> \"{0}\"", msgIn), @"       ");
         }
 
@@ -422,7 +422,7 @@ namespace S2_EnvPrepTool
             {
                 // Output is redirected, and read below so that a process that writes more than
                 // the pipe buffer does not block.
-                ProcessStartInfo get = new ProcessStartInfo()
+                ProcessStartInfo startInfo = new ProcessStartInfo()
                 {
                     FileName = process,
                     Arguments = command,
@@ -432,15 +432,15 @@ namespace S2_EnvPrepTool
                     CreateNoWindow = true,
 
                 };
-                Process exeEx = new Process();
-                exeEx.StartInfo = get;
-                exeEx.Start();
-                exeEx.BeginOutputReadLine();
-                exeEx.BeginErrorReadLine();
+                Process proc = new Process();
+                proc.StartInfo = startInfo;
+                proc.Start();
+                proc.BeginOutputReadLine();
+                proc.BeginErrorReadLine();
                 // This blocks the calling thread, which freezes the UI if called from it, until
                 // the process exits. Its exit code is not checked; 0 only means it started and
                 // ended.
-                exeEx.WaitForExit();
+                proc.WaitForExit();
                 log.WriteToLog(string.Format("Successfully finished running: {0} ", command.Length > 0 ? (process + "Command: " + command) : process), @"       ");
                 Con(string.Format("Successfully finished running {0}", process));
                 return 0;
@@ -468,7 +468,7 @@ namespace S2_EnvPrepTool
             Con(string.Format("Attempting to start: {0}", process));
             try
             {
-                ProcessStartInfo get = new ProcessStartInfo()
+                ProcessStartInfo startInfo = new ProcessStartInfo()
                 {
                     FileName = process,
                     Arguments = command,
@@ -480,7 +480,7 @@ namespace S2_EnvPrepTool
 
                 // This does not wait, so the "finished" messages below only mean the process was
                 // launched.
-                Process.Start(get).Dispose();
+                Process.Start(startInfo).Dispose();
 
                 log.WriteToLog(string.Format("Successfully finished running: {0}", process), @"       ");
                 Con(string.Format("Successfully finished running: {0}", process));
@@ -824,11 +824,7 @@ namespace S2_EnvPrepTool
 
         public void PutDownAppVersion()
         {
-            string keyLocation = @"SOFTWARE\Elmerix\PackagingTool";
-            string keyName = @"APP_VERSION";
-            string keyData = APP_VERSION;
-            RegistryValueKind keyType = RegistryValueKind.String;
-            AddRegKeyHKCU(keyLocation, keyName, keyData, keyType);
+            AddRegKeyHKCU(@"SOFTWARE\Elmerix\PackagingTool", @"APP_VERSION", APP_VERSION, RegistryValueKind.String);
             // Printed on every write, a version mismatch included.
             Debug.Print("Couldn't find APP_VERSION Reg Key");
         }

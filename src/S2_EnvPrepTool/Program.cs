@@ -12,7 +12,7 @@ namespace S2_EnvPrepTool {
         static void Main(string[] args) {
             bool requireAdmin = true;
             bool installFonts = false;
-            Global Global = new Global();
+            Global g = new Global();
             bool deleteiTextSharp = false;
 
             // Every argument is compared case-insensitively, so the silent run happens once for
@@ -21,9 +21,9 @@ namespace S2_EnvPrepTool {
             {
                 if (s.ToLower() == "--silentenvprep")
                 {
-                    Global.log.WriteToLog("**************************************************************************", "       ");
-                    Global.log.WriteToLog("*******************APPLICATION STARTED IN SILENT MODE*********************", "       ");
-                    Global.log.WriteToLog("**************************************************************************", "       ");
+                    g.log.WriteToLog("**************************************************************************", "       ");
+                    g.log.WriteToLog("*******************APPLICATION STARTED IN SILENT MODE*********************", "       ");
+                    g.log.WriteToLog("**************************************************************************", "       ");
 
                     // A null argument is passed because no owner window exists in silent mode.
                     ApplyChanges applyWindow = new ApplyChanges(null);
@@ -34,12 +34,12 @@ namespace S2_EnvPrepTool {
                     }
                     catch (Exception e)
                     {
-                        Global.log.WriteToLog("Error during automated environment preparation : " + e.ToString(), "       ");
+                        g.log.WriteToLog("Error during automated environment preparation : " + e.ToString(), "       ");
                     }
 
-                    Global.log.WriteToLog("**************************************************************************", "       ");
-                    Global.log.WriteToLog("********************************END***************************************", "       ");
-                    Global.log.WriteToLog("**************************************************************************", "       ");
+                    g.log.WriteToLog("**************************************************************************", "       ");
+                    g.log.WriteToLog("********************************END***************************************", "       ");
+                    g.log.WriteToLog("**************************************************************************", "       ");
                 }
             }
             // Whether silent mode set this flag cannot be seen here. If it is still false after a
@@ -100,11 +100,11 @@ namespace S2_EnvPrepTool {
                     {
                         try
                         {
-                            File.Delete(Global.currentDir + "\\itextsharp.dll");
+                            File.Delete(g.currentDir + "\\itextsharp.dll");
                         }
                         catch (Exception E)
                         {
-                            Global.log.WriteToLog("Failed to delete itextsharp.dll : " + E.ToString(), "       ");
+                            g.log.WriteToLog("Failed to delete itextsharp.dll : " + E.ToString(), "       ");
                         }
                     }
                     
