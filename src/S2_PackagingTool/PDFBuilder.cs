@@ -20,7 +20,7 @@ namespace S2_PackagingTool
         public Image img;
         private TextBox tb;
         public PictureBox pb;
-        private Label l1;
+        private Label captureLabel;
         private Button last;
         private Button next;
 
@@ -67,9 +67,9 @@ namespace S2_PackagingTool
             // same file once the document is closed.
             PdfWriter.GetInstance(doc, new FileStream("reset", FileMode.Create));
             doc.Open();
-            Chunk chk_ = new Chunk("Reset", FontFactory.GetFont("dax-black"));
-            chk_.SetUnderline(.5f, -1.5f);
-            doc.Add(chk_);
+            Chunk chunk = new Chunk("Reset", FontFactory.GetFont("dax-black"));
+            chunk.SetUnderline(.5f, -1.5f);
+            doc.Add(chunk);
             
             // Close Doc
             doc.Close();
@@ -87,18 +87,17 @@ namespace S2_PackagingTool
         /// At least one PNG must exist in the IMG folder; with none, pngFiles[currentImage] throws
         /// before any notes are created.
         /// </summary>
-        public void PDFBuilderSetup(TextBox tb, PictureBox pb, Label l1, Button last, Button next)
+        public void PDFBuilderSetup(TextBox tb, PictureBox pb, Label captureLabel, Button last, Button next)
         {
-            log.WriteToLog(String.Format("Running PDFBuilderSetup (PDFBuilder) params: {0}, {1}, {2}, {3}, {4}", tb, pb, l1, last.Text, next.Text));
+            log.WriteToLog(String.Format("Running PDFBuilderSetup (PDFBuilder) params: {0}, {1}, {2}, {3}, {4}", tb, pb, captureLabel, last.Text, next.Text));
             this.tb = tb;
             this.pb = pb;
-            this.l1 = l1;
+            this.captureLabel = captureLabel;
             this.last = last;
             this.next = next;
             GetImages();
-            l1.Text = "Capture " + GetImageNum() + " / " + CountImages();
+            captureLabel.Text = "Capture " + GetImageNum() + " / " + CountImages();
             img = Image.FromFile(pngFiles[currentImage]);
-            Image.FromFile(pngFiles[currentImage]).Dispose();
             pb.Image = img;
             log.WriteToLog("Creating note list item for each image. Adding to noteList<string>");
             // One empty note per capture keeps noteList index-aligned with pngFiles, which
@@ -153,7 +152,7 @@ namespace S2_PackagingTool
             {
                 noteList[currentImage] = tb.Text;
                 currentImage++;
-                l1.Text = "Capture " + GetImageNum() + " / " + CountImages();
+                captureLabel.Text = "Capture " + GetImageNum() + " / " + CountImages();
                 Image shown = img;
                 img = Image.FromFile(pngFiles[currentImage]);
                 pb.Image = img;
@@ -181,7 +180,7 @@ namespace S2_PackagingTool
             {
                 noteList[currentImage] = tb.Text;
                 currentImage--;
-                l1.Text = "Capture " + GetImageNum() + " / " + CountImages();
+                captureLabel.Text = "Capture " + GetImageNum() + " / " + CountImages();
                 Image shown = img;
                 img = Image.FromFile(pngFiles[currentImage]);
                 pb.Image = img;
@@ -226,16 +225,16 @@ namespace S2_PackagingTool
                 PdfWriter.GetInstance(doc, new FileStream(fileName, FileMode.Create));
                 doc.Open();
 
-                // _num indexes noteList in the same order pngFiles is walked, so both lists must
-                // have the same length.
-                int _num = 0;
+                // noteIndex walks noteList in the same order as pngFiles, so both lists must have
+                // the same length.
+                int noteIndex = 0;
                 int maxHeight = 0; // Can Calibrate max height of image if something larger encounters issues with PDF build
                 int step = 1;
 
                 foreach (string file in pngFiles)
                 {
                     // Create the image and then embed into the PDF               
-                    iTextSharp.text.Image img = iTextSharp.text.Image.GetInstance(file);
+                    iTextSharp.text.Image capture = iTextSharp.text.Image.GetInstance(file);
                     System.Diagnostics.Debug.WriteLine(file);
                     
                     // Paragraph
@@ -244,15 +243,15 @@ namespace S2_PackagingTool
                     doc.Add(paragraph);
 
                     // Page Step Notes(What takes place when this step happens?)
-                    doc.Add(new iTextSharp.text.Paragraph(noteList[_num]));
+                    doc.Add(new iTextSharp.text.Paragraph(noteList[noteIndex]));
                     
                     // Scale the image and embed to PDF
-                    float percentage = ((doc.PageSize.Width - doc.LeftMargin - doc.RightMargin - maxHeight) / img.Width) * 100;
-                    img.ScalePercent(percentage);                    
-                    doc.Add(img);
+                    float percentage = ((doc.PageSize.Width - doc.LeftMargin - doc.RightMargin - maxHeight) / capture.Width) * 100;
+                    capture.ScalePercent(percentage);                    
+                    doc.Add(capture);
                     doc.NewPage();
                     // Increase counter
-                    _num++;
+                    noteIndex++;
                     step++;
                 }
                 g.customInfoMsg("Your PDF is ready for review. And can be found at the following directory: " + g.currentDir + "\\" + fileName);
@@ -278,7 +277,7 @@ namespace S2_PackagingTool
         {
             log.WriteToLog("Attempting to create DocX File - Running CreateDocX()");
             
-            int step_ = 1;
+            int step = 1;
 
             using (var doc = DocX.Create(docxFileName, DocumentTypes.Document))
             {
@@ -286,12 +285,12 @@ namespace S2_PackagingTool
                 {                    
                     // Every capture is inserted at a fixed 150 x 150, regardless of its own size.
                     Xceed.Words.NET.Picture i = doc.AddImage(file).CreatePicture(150, 150);
-                    Xceed.Words.NET.Paragraph p = doc.InsertParagraph(string.Format("Step: {0}", step_));
+                    Xceed.Words.NET.Paragraph p = doc.InsertParagraph(string.Format("Step: {0}", step));
                     p.AppendPicture(i); 
-                    doc.InsertParagraph(noteList[step_ - 1]);
+                    doc.InsertParagraph(noteList[step - 1]);
                     // Each step gets its own section so the next image starts on a new page.
                     doc.InsertSectionPageBreak();
-                    step_++;
+                    step++;
                 }
                 doc.Save();                
             }
