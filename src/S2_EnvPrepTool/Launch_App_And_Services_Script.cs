@@ -21,11 +21,8 @@ namespace S2_EnvPrepTool
         public List<string> stopList = new List<string>();
         public void CreateScript(TextBox tb, string path, string appName, TextBox serviceListIn)
         {
-            string[] serviceList;
-
             // Every line of the box becomes a service, blank lines included.
-            serviceList = serviceListIn.Lines;
-            foreach (string svc in serviceList)
+            foreach (string svc in serviceListIn.Lines)
             {
                 // SilentlyContinue lets a missing or failing service not halt the launcher.
                 startList.Add("Start-Service -DisplayName " + g.QuoteEncapsulation(svc) + " -ErrorAction SilentlyContinue");

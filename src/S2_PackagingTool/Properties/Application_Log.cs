@@ -51,11 +51,11 @@ namespace S2_PackagingTool.Properties
                             write.WriteLine(string.Format("{0}  - {1} - {2}", DateTime.Now, errCode, s));
                             
                         else
-                            write.WriteLine(string.Format("{0}  - {1} - {2}", DateTime.Now, (normCode == logtype) ? normCode : logtype , s));
+                            write.WriteLine(string.Format("{0}  - {1} - {2}", DateTime.Now, logtype, s));
                     }
                     else
                     {
-                        write.WriteLine(string.Format("{0}  - {1} - {2}", DateTime.Now, (normCode == logtype) ? normCode : logtype, s));
+                        write.WriteLine(string.Format("{0}  - {1} - {2}", DateTime.Now, logtype, s));
                     }
 
                     write.Close(); 
