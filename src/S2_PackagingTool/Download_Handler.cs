@@ -70,7 +70,7 @@ namespace S2_PackagingTool
                 *************************************/
                 void client_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
                 {
-                        double bytesIn = double.Parse(e.BytesReceived.ToString()); // Parse amount of bytes downloaded 
+                        double bytesIn = e.BytesReceived; // Amount of bytes downloaded
                         double percentage = (bytesIn / totalBytes * 100);
 
                         label24.Text = "Downloading: " + dlName + Math.Truncate(percentage) + "%";
